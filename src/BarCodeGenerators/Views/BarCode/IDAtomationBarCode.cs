@@ -1,0 +1,34 @@
+using System;
+using BarCodeGenerators.Views.BarCode;
+using System.Drawing;
+using System.IO;
+using System.Drawing.Imaging;
+
+namespace BarCodeGenerators.Views.BarCode
+{
+public class IDAtomationBarCode
+    {
+    public static string BarcodeImageGenerator(string Code)
+    {
+        Bitmap bitmap1 = new Bitmap(Code.Length * 45, 160);
+        using (Graphics graphics1 = Graphics.FromImage(bitmap1))
+        {
+            Font oFont = new Font("IDAutomationHC39M", 18);
+            PointF point = new PointF(2, 2);
+            PointF point2 = new PointF(2, 2);
+            SolidBrush drawBrush = new SolidBrush(Color.Black);
+            SolidBrush rect_Brush = new SolidBrush(Color.White);
+            graphics1.FillRectangle(rect_Brush, 0, 0, bitmap1.Width, bitmap1.Height);
+            graphics1.DrawString("*" + Code + "*", oFont, drawBrush, point);
+        }
+
+        using (MemoryStream ms = new MemoryStream())
+        {
+            bitmap1.Save(ms, ImageFormat.Png);
+            byte[] byteImage = ms.ToArray();
+            string imageurl = byteImage != null ? "data:image/jpg;base64," + Convert.ToBase64String(byteImage) : "";
+            return imageurl;
+        }
+    }
+    }
+}
