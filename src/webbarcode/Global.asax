@@ -1,0 +1,8 @@
+<%@ Import Namespace="System.Web.Mvc" %>
+<%@ Import Namespace="System.Web.Routing" %>
+<script runat="server">
+void Application_Start()
+{
+    RouteTable.Routes.MapRoute("Default", "{controller}/{action}", new { controller = "BarCode", action = "BarCode" });
+}
+</script>
