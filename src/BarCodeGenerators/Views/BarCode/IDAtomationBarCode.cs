@@ -20,8 +20,12 @@ public class IDAtomationBarCode
             SolidBrush rect_Brush = new SolidBrush(Color.White);
             graphics1.FillRectangle(rect_Brush, 0, 0, bitmap1.Width, bitmap1.Height);
             graphics1.DrawString("*" + Code + "*", oFont, drawBrush, point);
+            oFont.Dispose();
+            drawBrush.Dispose();
+            rect_Brush.Dispose();
         }
 
+        using (bitmap1)
         using (MemoryStream ms = new MemoryStream())
         {
             bitmap1.Save(ms, ImageFormat.Png);
