@@ -1,5 +1,4 @@
 using System;
-using BarCodeGenerators.Views.BarCode;
 using System.Drawing;
 using System.IO;
 using System.Drawing.Imaging;
@@ -15,7 +14,6 @@ public class IDAtomationBarCode
         {
             Font oFont = new Font("IDAutomationHC39M", 18);
             PointF point = new PointF(2, 2);
-            PointF point2 = new PointF(2, 2);
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             SolidBrush rect_Brush = new SolidBrush(Color.White);
             graphics1.FillRectangle(rect_Brush, 0, 0, bitmap1.Width, bitmap1.Height);
