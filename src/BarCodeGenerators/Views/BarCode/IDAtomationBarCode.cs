@@ -9,24 +9,24 @@ public class IDAtomationBarCode
     {
     public static string BarcodeImageGenerator(string Code)
     {
-        Bitmap bitmap1 = new Bitmap(Code.Length * 45, 160);
-        using (Graphics graphics1 = Graphics.FromImage(bitmap1))
+        Bitmap bitmap = new Bitmap(Code.Length * 45, 160);
+        using (Graphics graphics = Graphics.FromImage(bitmap))
         {
             Font oFont = new Font("IDAutomationHC39M", 18);
             PointF point = new PointF(2, 2);
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             SolidBrush rect_Brush = new SolidBrush(Color.White);
-            graphics1.FillRectangle(rect_Brush, 0, 0, bitmap1.Width, bitmap1.Height);
-            graphics1.DrawString("*" + Code + "*", oFont, drawBrush, point);
+            graphics.FillRectangle(rect_Brush, 0, 0, bitmap.Width, bitmap.Height);
+            graphics.DrawString("*" + Code + "*", oFont, drawBrush, point);
             oFont.Dispose();
             drawBrush.Dispose();
             rect_Brush.Dispose();
         }
 
-        using (bitmap1)
+        using (bitmap)
         using (MemoryStream ms = new MemoryStream())
         {
-            bitmap1.Save(ms, ImageFormat.Png);
+            bitmap.Save(ms, ImageFormat.Png);
             byte[] byteImage = ms.ToArray();
             string imageurl = byteImage != null ? "data:image/jpg;base64," + Convert.ToBase64String(byteImage) : "";
             return imageurl;
