@@ -28,8 +28,7 @@ public class IDAtomationBarCode
         {
             bitmap.Save(ms, ImageFormat.Png);
             byte[] byteImage = ms.ToArray();
-            string imageurl = byteImage != null ? "data:image/jpg;base64," + Convert.ToBase64String(byteImage) : "";
-            return imageurl;
+            return byteImage != null ? "data:image/jpg;base64," + Convert.ToBase64String(byteImage) : "";
         }
     }
     }
